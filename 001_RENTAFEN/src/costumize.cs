@@ -17,6 +17,116 @@ namespace RENTAFEN
 {
     public unsafe partial class costumize : Form
     {
+        // Read by Program: 1 MAKEFINAL, 2 EXPORT, 3 start menu, 0 the end.
+        public int state_result = 0;
+
+        // tamanho do vídeo final e da previsualização (panel1)
+        private int resolutionwidth = 1280;
+        private int resoltuionheight = 720;
+        private int resolucaopreviewwidth;
+        private int resolucaopreviewheight;
+        private decimal proporcaowidth;
+        private decimal proporcaoheight;
+
+        private string video1 = "";
+        private VideoStream stream1;
+        private VideoStream stream2;
+        private AviManager aviManagerGLOBAL1;
+
+        private string backgroundimagepath;
+        private Image imgBackground;
+        private Image imgBrandign;
+        private string brandimagepath = null;
+        private string filtro = "";
+        private Color corfundo;
+        private Color corintro = Color.FromArgb(33, 150, 243);
+        private Color corfim = Color.FromArgb(33, 150, 243);
+        private Color corfiltro;
+
+        // intro, final e sons
+        private string introvideopath = "";
+        private string outrovideopath = "";
+        private string imagemintro = "";
+        private string imagemoutro = "";
+        private string audiointro = "";
+        private string audiooutro = "";
+        private string sound1 = "";
+        private string sound2 = "";
+        private bool createintro, flagintro, intropreview;
+        private bool createoutro, flagoutro, previewoutro;
+        private float opc;
+        private int aa, count;
+        private Font fontintro = new Font("Segoe UI", 40);
+        private Font fontoutro = new Font("Segoe UI", 40);
+        private PictureBox pintro1, pintro2, pintro3;
+        private PictureBox poutro, poutrotext, poutroimage, poutroimagetext;
+        private Bitmap btemp = new Bitmap(1920, 1080);
+
+        public costumize()
+        {
+            InitializeComponent();
+            resolucaopreviewwidth = panel1.Width;
+            resolucaopreviewheight = panel1.Height;
+            comboBox1.SelectedIndex = 2;
+
+            if (Properties.Settings.Default.language.Equals("Portuguese") || Properties.Settings.Default.language.Equals("Portugues"))
+            {
+                Text = "RENTAFEN - Personalizar";
+                button6.Text = "Vídeo";
+                button7.Text = "Fundo";
+                button8.Text = "Marca";
+                button10.Text = "Filtros";
+                button18.Text = "Introdução / Final";
+                button20.Text = "Som";
+                button9.Text = "Importar Vídeo 1";
+                checkBox1.Text = "Vídeo 1";
+                checkBox2.Text = "Conteúdo";
+                button34.Text = "Sem template";
+                label1.Text = "Tamanho do template";
+                label2.Text = "Cor de fundo";
+                button12.Text = "Mais cores...";
+                button11.Text = "Importar";
+                label3.Text = "Tamanho da marca";
+                button14.Text = "Nenhum";
+                button13.Text = "P&&B";
+                button15.Text = "Sépia";
+                button16.Text = "Negativo";
+                button61.Text = "Branco";
+                button62.Text = "Amarelo";
+                button57.Text = "Contraste +";
+                label4.Text = "Contraste";
+                label5.Text = "Brilho";
+                tabPage10.Text = "Introdução";
+                tabPage14.Text = "Final";
+                button1.Text = "Vídeo 1";
+                button42.Text = "Vídeo 2";
+                button44.Text = "Texto + imagem";
+                button19.Text = "Vídeo";
+                button58.Text = "Texto";
+                label6.Text = "Texto";
+                label9.Text = "Texto";
+                label7.Text = "Imagem";
+                label10.Text = "Imagem";
+                button45.Text = "Importar";
+                button59.Text = "Importar";
+                button50.Text = "Letra";
+                button43.Text = "Letra";
+                label8.Text = "Som";
+                label11.Text = "Som";
+                label39.Text = "Nenhum";
+                label42.Text = "Nenhum";
+                button88.Text = "Importar";
+                button90.Text = "Importar";
+                label12.Text = "Áudio gravado";
+                label13.Text = "Segundo áudio";
+                button27.Text = "Carregar";
+                button26.Text = "Remover";
+                label29.Text = "Nenhum";
+                button24.Text = "Menu Inicial";
+                button23.Text = "Exportar";
+                button21.Text = "Criar Vídeo Final";
+            }
+        }
 
         // selecionar template 1
 
@@ -984,6 +1094,115 @@ namespace RENTAFEN
                     button9.Text = "Import Main Footage";
             }
 
+        }
+
+        // abrir a página do menu escolhida (a Tag de cada botão do menu é a sua página)
+
+        private void menu_Click(object sender, EventArgs e)
+        {
+            tabControl1.SelectedTab = (TabPage)((Button)sender).Tag;
+        }
+
+        /// <summary>
+        /// Returns a copy of the image drawn at the given opacity, from 0 (invisible) to 1.
+        /// </summary>
+        private Image SetImageOpacity(Image image, float opacity)
+        {
+            Bitmap bmp = new Bitmap(image.Width, image.Height);
+            using (Graphics g = Graphics.FromImage(bmp))
+            using (ImageAttributes attributes = new ImageAttributes())
+            {
+                attributes.SetColorMatrix(new ColorMatrix { Matrix33 = opacity });
+                g.DrawImage(image, new Rectangle(0, 0, bmp.Width, bmp.Height), 0, 0, image.Width, image.Height, GraphicsUnit.Pixel, attributes);
+            }
+            return bmp;
+        }
+
+        /// <summary>
+        /// The outro counterpart of timer4_Tick: draws one frame of the outro card fade-in into
+        /// poutro, or stops and removes it once button19_Click_1 has raised flagoutro.
+        /// </summary>
+        private void timer2_Tick(object sender, EventArgs e)
+        {
+            int step = 20;
+
+            if (!flagoutro)
+            {
+                Bitmap btt = new Bitmap(resolutionwidth, resoltuionheight);
+                Graphics g = Graphics.FromImage(btt);
+                g.Clear(corfim);
+                g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
+                StringFormat str = new StringFormat();
+                str.Alignment = StringAlignment.Center;
+                str.LineAlignment = StringAlignment.Center;
+                g.DrawString(textBox10.Text, fontoutro, new SolidBrush(Color.FromArgb(aa, 255, 255, 255)), new Rectangle(0, 0, btt.Width, btt.Height), str);
+                g.Dispose();
+
+                poutro.Image = btt;
+                poutro.BringToFront();
+
+                if ((aa + step) >= 255)
+                {
+                    timer2.Stop();
+                    previewoutro = false;
+                }
+                else
+                {
+                    opc += 0.05f;
+                    aa += step;
+                }
+            }
+            else
+            {
+                timer2.Stop();
+                panel1.Controls.Remove(poutro);
+                flagoutro = false;
+                previewoutro = false;
+            }
+        }
+
+        // guardar a composição nas definições lidas pelo MAKEFINAL / EXPORT
+
+        private void guardarcomposicao()
+        {
+            Properties.Settings.Default.video1 = video1;
+            Properties.Settings.Default.intro = createintro;
+            Properties.Settings.Default.fim = createoutro;
+            Properties.Settings.Default.brandvisible = picBranding.Image != null;
+            Properties.Settings.Default.filtro = filtro;
+            Properties.Settings.Default.contrast = trackBar7.Value;
+            Properties.Settings.Default.brightness = trackBar8.Value;
+            Properties.Settings.Default.videosize = new Size(resolutionwidth, resoltuionheight);
+            Properties.Settings.Default.audio2path = sound2;
+            Properties.Settings.Default.audiointropath = audiointro;
+            Properties.Settings.Default.audiooutropath = audiooutro;
+            Properties.Settings.Default.Save();
+        }
+
+        // criar o vídeo final
+
+        private void button21_Click(object sender, EventArgs e)
+        {
+            guardarcomposicao();
+            state_result = 1;
+            Close();
+        }
+
+        // exportar
+
+        private void button23_Click(object sender, EventArgs e)
+        {
+            guardarcomposicao();
+            state_result = 2;
+            Close();
+        }
+
+        // voltar ao menu inicial
+
+        private void button24_Click(object sender, EventArgs e)
+        {
+            state_result = 3;
+            Close();
         }
 
     }
