@@ -625,7 +625,7 @@ namespace RENTAFEN
         /// </summary>
         private void desenhaintro()
         {
-            if (introvideopath.Equals("introimagetext1"))
+            if (introvideopath.Equals("introimagetext"))
             {
                 Bitmap canvas = new Bitmap(resolutionwidth, resoltuionheight);
                 SolidBrush colorBoxBrush = new SolidBrush(Color.FromArgb(50, corintro));

@@ -504,7 +504,7 @@ namespace RENTAFEN
                 picBackground.Image = ExtBitmap.CopyAsContrast(picBackground.Image, 50);
 
             }
-            if (picBranding != null)
+            if (imgBrandign != null)
             {
                 picBranding.Image = ExtBitmap.CopyAsContrast(picBranding.Image, 50);
 
@@ -755,7 +755,7 @@ namespace RENTAFEN
             g1.FillRectangle(cor, 0, 0, panel1.Width, panel1.Height);
             g1.Save();
             panel1.BackgroundImage = ExtBitmap.Brightness(btt, -80);
-            panel1.BackgroundImage = ExtBitmap.CopyAsAmarelo(btt);
+            panel1.BackgroundImage = ExtBitmap.CopyAsAmarelo(panel1.BackgroundImage);
             trackBar8.Value = -80;
 
             // filtro records the active preset by name. The slider handlers only re-apply the
@@ -844,7 +844,7 @@ namespace RENTAFEN
             g1.FillRectangle(cor, 0, 0, panel1.Width, panel1.Height);
             g1.Save();
             panel1.BackgroundImage = ExtBitmap.Brightness(btt, 22);
-            panel1.BackgroundImage = ExtBitmap.CopyAsContrast(btt, -46);
+            panel1.BackgroundImage = ExtBitmap.CopyAsContrast(panel1.BackgroundImage, -46);
 
             filtro = "porto";
             foreach (Button b in flowLayoutPanel3.Controls.OfType<Control>().ToList())
@@ -860,7 +860,7 @@ namespace RENTAFEN
                 }
             }
 
-            button63.Image = Properties.Resources.ic_done_white_18dp;
+            button65.Image = Properties.Resources.ic_done_white_18dp;
         }
 
         /// <summary>

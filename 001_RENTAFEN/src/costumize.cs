@@ -732,6 +732,7 @@ namespace RENTAFEN
                 picBranding.Image = null;
                 picBranding.Visible = false;
                 imgBrandign = null;
+                brandimagepath = null;
                     // alterar o texto do botão consoante a linguagem do RentaFen
                 if (Properties.Settings.Default.language.Equals("Portuguese") || Properties.Settings.Default.language.Equals("Portugues"))
                     button11.Text = "Importar";
