@@ -182,7 +182,7 @@ namespace RENTAFEN.Tests
         /// </summary>
         public static List<string> Messages(Action action)
         {
-            return Answering(action, f => f is MensagemErro || f is SucessoForm);
+            return Answering(action, f => f is MensagemErro);
         }
 
         /// <summary>

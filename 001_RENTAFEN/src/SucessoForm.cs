@@ -1,20 +1,19 @@
-using System.Windows.Forms;
 using RENTAFEN.Properties;
 
 namespace RENTAFEN
 {
 	/// <summary>
-	/// A modal success message: the text and an OK button that closes it.
+	/// A modal success message: MensagemErro's text and OK button under a success title.
 	/// </summary>
-	public partial class SucessoForm : Form
+	public class SucessoForm : MensagemErro
 	{
-		public SucessoForm(string message)
+		public SucessoForm(string message) : base(message)
 		{
-			InitializeComponent();
-			lblmessage.Text = message;
 			if(Settings.Default.language.Equals("Portuguese")||Settings.Default.language.Equals("Portugues"))
 			{
 				this.Text = "Sucesso";
+			}else{
+				this.Text = "Success";
 			}
 		}
 	}
