@@ -229,7 +229,7 @@ namespace RENTAFEN.Tests
                         Assert.True(Math.Abs(o.R - 80 - f.R) <= 2 && Math.Abs(o.G - 80 - f.G) <= 2);
                         break;
                 }
-                if (filter.StartsWith("button5") == false && filter.StartsWith("trackBar") == false)
+                if (filter != "button57" && !filter.StartsWith("trackBar"))
                 {
                     Assert.Single(Ui.Find<FlowLayoutPanel>(editor, "flowLayoutPanel3").Controls.OfType<Button>(), b => b.Image != null);
                     Assert.NotNull(Ui.Find<Button>(editor, filter).Image);
