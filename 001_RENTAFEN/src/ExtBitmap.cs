@@ -93,7 +93,7 @@ namespace RENTAFEN
         }
 
         // Draws the image through each matrix in turn and returns the last copy.
-        private static Bitmap Desenhar(Image imagem, params ColorMatrix[] matrizes)
+        internal static Bitmap Desenhar(Image imagem, params ColorMatrix[] matrizes)
         {
             Image atual = imagem;
             foreach (ColorMatrix matriz in matrizes)

@@ -1109,14 +1109,7 @@ namespace RENTAFEN
         /// </summary>
         private Image SetImageOpacity(Image image, float opacity)
         {
-            Bitmap bmp = new Bitmap(image.Width, image.Height);
-            using (Graphics g = Graphics.FromImage(bmp))
-            using (ImageAttributes attributes = new ImageAttributes())
-            {
-                attributes.SetColorMatrix(new ColorMatrix { Matrix33 = opacity });
-                g.DrawImage(image, new Rectangle(0, 0, bmp.Width, bmp.Height), 0, 0, image.Width, image.Height, GraphicsUnit.Pixel, attributes);
-            }
-            return bmp;
+            return ExtBitmap.Desenhar(image, new ColorMatrix { Matrix33 = opacity });
         }
 
         /// <summary>
