@@ -11,7 +11,7 @@ namespace QuartzTypeLib
     /// up the interface by it. Member order follows the native vtable, so do not reorder or insert
     /// members.
     /// </summary>
-    [ComImport, Guid("56a868c1-0ad4-11ce-b03a-0020af0ba770")]
+    [ComImport, Guid("56a868b6-0ad4-11ce-b03a-0020af0ba770")]
     public interface IMediaEvent
     {
         void GetEventHandle(out IntPtr hEvent);
