@@ -94,12 +94,14 @@ namespace RENTAFEN
             {
                 // A missing subkey makes OpenSubKey return null. The next call on it, or ToString
                 // on a missing KEY value, then throws into the catch below. Opening for write can
-                // also fail there.
-                RegistryKey rk = Registry.CurrentUser.OpenSubKey("SOFTWARE", true);
-                rk = rk.OpenSubKey("NORVANIX", true);
-                rk = rk.OpenSubKey("RENTAFEN", true);
-                rk.GetValue("KEY");
-                return rk.GetValue("KEY").ToString();
+                // also fail there. Each key opened is closed on the way out.
+                using (RegistryKey software = Registry.CurrentUser.OpenSubKey("SOFTWARE", true))
+                using (RegistryKey norvanix = software.OpenSubKey("NORVANIX", true))
+                using (RegistryKey rk = norvanix.OpenSubKey("RENTAFEN", true))
+                {
+                    rk.GetValue("KEY");
+                    return rk.GetValue("KEY").ToString();
+                }
             }
             catch (Exception exce)
             {
