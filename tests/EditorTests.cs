@@ -284,6 +284,8 @@ namespace RENTAFEN.Tests
             {
                 costumize editor = Editor();
                 Ui.Find<TextBox>(editor, "textBox1").Text = "Aula 1";
+                // A second click shows the card in the one box, not in a box over the first.
+                Ui.Click(editor, "button44");
                 Ui.Click(editor, "button44");
                 Bitmap card = (Bitmap)Preview(editor).Image;
                 Assert.Equal(new Size(1280, 720), card.Size);

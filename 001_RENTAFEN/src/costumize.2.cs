@@ -352,8 +352,9 @@ namespace RENTAFEN
             // the logo.
             if (!textBox1.Text.Equals(""))
             {
-                // A new preview box is created on each click and docked over panel1.
-                // button1_Click_1 removes it again.
+                // A new preview box is created on each click and docked over panel1, in place of
+                // the one from an earlier click. button1_Click_1 removes it again.
+                if (pintro2 != null) pintro2.Dispose();
                 pintro2 = new PictureBox();
                 pintro2.Dock = DockStyle.Fill;
                 pintro2.SizeMode = PictureBoxSizeMode.Zoom;
@@ -503,10 +504,12 @@ namespace RENTAFEN
                     // The PictureBox gets its own copy of the frame, so tempCanvas can be disposed
                     // right after without blanking the preview.
                     Bitmap novoframe3 = (Bitmap)tempCanvas.Clone();
+                    if (poutroimagetext.Image != null) poutroimagetext.Image.Dispose();
                     poutroimagetext.Image = novoframe3;
                     poutroimagetext.BringToFront();
 
                     tempCanvas.Dispose();
+                    canvas.Dispose();
                     g.Dispose();
                     img.Dispose();
                     // Clears the pending-preview mark that button19_Click_1 checks before it
@@ -544,10 +547,12 @@ namespace RENTAFEN
                     g.DrawString(text, font, greenBrush, rect, stringFormat);
                     g.Save();
                     Bitmap novoframe3 = (Bitmap)tempCanvas.Clone();
+                    if (poutrotext.Image != null) poutrotext.Image.Dispose();
                     poutrotext.Image = novoframe3;
                     poutrotext.BringToFront();
 
                     tempCanvas.Dispose();
+                    canvas.Dispose();
                     g.Dispose();
                     zfade += 0.1f;
                     if (c + fadeSpeed > 255)
@@ -600,10 +605,12 @@ namespace RENTAFEN
                     }
                     g.Save();
                     Bitmap novoframe3 = (Bitmap)tempCanvas.Clone();
+                    if (poutroimage.Image != null) poutroimage.Image.Dispose();
                     poutroimage.Image = novoframe3;
                     poutroimage.BringToFront();
 
                     tempCanvas.Dispose();
+                    canvas.Dispose();
                     g.Dispose();
                     zfade += 0.1f;
                     if (c + fadeSpeed > 255)
@@ -696,10 +703,12 @@ namespace RENTAFEN
                 g.Save();
                 // Copied before tempCanvas is disposed, so the preview box keeps a valid image.
                 Bitmap novoframe3 = (Bitmap)tempCanvas.Clone();
+                if (pintro2.Image != null) pintro2.Image.Dispose();
                 pintro2.Image = novoframe3;
                 pintro2.BringToFront();
 
                 tempCanvas.Dispose();
+                canvas.Dispose();
                 g.Dispose();
                 img.Dispose();
                 zfade += 0.1f;
@@ -743,10 +752,12 @@ namespace RENTAFEN
                 Bitmap novoframe3 = (Bitmap)tempCanvas.Clone();
                 // The text-only intro is shown in pintro1, which button1_Click_1 removes when a
                 // template video is picked.
+                if (pintro1.Image != null) pintro1.Image.Dispose();
                 pintro1.Image = novoframe3;
                 pintro1.BringToFront();
 
                 tempCanvas.Dispose();
+                canvas.Dispose();
                 g.Dispose();
                 zfade += 0.1f;
                 if (c + fadeSpeed > 255)
@@ -798,9 +809,11 @@ namespace RENTAFEN
                 Bitmap novoframe3 = (Bitmap)tempCanvas.Clone();
                 // The image-only intro is shown in pintro3, one of the three preview boxes cleared
                 // when a template video is chosen.
+                if (pintro3.Image != null) pintro3.Image.Dispose();
                 pintro3.Image = novoframe3;
                 pintro3.BringToFront();
                 tempCanvas.Dispose();
+                canvas.Dispose();
                 g.Dispose();
                 zfade += 0.1f;
                 if (c + fadeSpeed > 255)

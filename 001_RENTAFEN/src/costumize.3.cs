@@ -93,12 +93,13 @@ namespace RENTAFEN
                 g.FillRectangle(black, rt3);
 
                 // Opacity is applied before the circular crop, so the crop fills the corners with
-                // an opaque colour and only the circle fades in.
-                img = SetImageOpacity(img, opc);
+                // an opaque colour and only the circle fades in. The image loaded from the file is
+                // released once its copy is made.
+                using (Image ficheiro = img) img = SetImageOpacity(ficheiro, opc);
 
 
-                // CropToCircle returns a new bitmap, so the loaded file image can be disposed
-                // straight after.
+                // CropToCircle returns a new bitmap, so the opacity copy can be disposed straight
+                // after.
                 Image im = CropToCircle(img, Color.FromArgb(33, 150, 243));
                 img.Dispose();
 
@@ -119,12 +120,18 @@ namespace RENTAFEN
 
                 g.Save();
                 // The PictureBox gets its own clone because btt is disposed a few lines below.
+                if (pintro1.Image != null) pintro1.Image.Dispose();
                 pintro1.Image = (Bitmap)btt.Clone();
 
                 pintro1.BringToFront();
                 btt.Dispose();
 
                 g.Dispose();
+                fnt2.Dispose();
+                fnt3.Dispose();
+                white.Dispose();
+                cor.Dispose();
+                str2.Dispose();
 
                 // Text alpha goes up by 20 per tick and stops when the next step would reach 255.
                 // Starting from 0, frames are drawn at 0, 20, …, 240, which is 13 frames, and opc
@@ -156,6 +163,7 @@ namespace RENTAFEN
                 flagintro = false;
                 intropreview = false;
             }
+            black.Dispose();
         }
 
 
@@ -521,6 +529,9 @@ namespace RENTAFEN
             g1.FillRectangle(cor, 0, 0, panel1.Width, panel1.Height);
             g1.Save();
             panel1.BackgroundImage = ExtBitmap.CopyAsContrast(btt, 50);
+            g1.Dispose();
+            cor.Dispose();
+            btt.Dispose();
 
             filtro = "contrast";
 
@@ -589,6 +600,9 @@ namespace RENTAFEN
             g1.FillRectangle(cor, 0, 0, panel1.Width, panel1.Height);
             g1.Save();
             panel1.BackgroundImage = ExtBitmap.CopyAsBranco(btt);
+            g1.Dispose();
+            cor.Dispose();
+            btt.Dispose();
             filtro = "branco";
 
 
@@ -673,6 +687,9 @@ namespace RENTAFEN
             g1.FillRectangle(cor, 0, 0, panel1.Width, panel1.Height);
             g1.Save();
             panel1.BackgroundImage = ExtBitmap.CopyAsAmarelo(btt);
+            g1.Dispose();
+            cor.Dispose();
+            btt.Dispose();
 
             filtro = "amarelo";
             foreach (Button b in flowLayoutPanel3.Controls.OfType<Control>().ToList())
@@ -755,6 +772,9 @@ namespace RENTAFEN
             g1.FillRectangle(cor, 0, 0, panel1.Width, panel1.Height);
             g1.Save();
             panel1.BackgroundImage = ExtBitmap.Brightness(btt, -80);
+            g1.Dispose();
+            cor.Dispose();
+            btt.Dispose();
             panel1.BackgroundImage = ExtBitmap.CopyAsAmarelo(panel1.BackgroundImage);
             trackBar8.Value = -80;
 
@@ -844,6 +864,9 @@ namespace RENTAFEN
             g1.FillRectangle(cor, 0, 0, panel1.Width, panel1.Height);
             g1.Save();
             panel1.BackgroundImage = ExtBitmap.Brightness(btt, 22);
+            g1.Dispose();
+            cor.Dispose();
+            btt.Dispose();
             panel1.BackgroundImage = ExtBitmap.CopyAsContrast(panel1.BackgroundImage, -46);
 
             filtro = "porto";
@@ -864,8 +887,8 @@ namespace RENTAFEN
         }
 
         /// <summary>
-        /// Rebuilds every preview from source on each slider move, using video frame 20 and not
-        /// trackBar1, so that adjustments never pile up. Contrast comes from trackBar7 and
+        /// Rebuilds every preview from source on each slider move, using the trackBar1 frame, so
+        /// that adjustments never pile up. Contrast comes from trackBar7 and
         /// brightness from trackBar8, applied in that order. Then any sepia or colour filter is
         /// applied.
         /// </summary>
@@ -873,12 +896,12 @@ namespace RENTAFEN
         {
             if (stream1 != null)
             {
-                pictureBoxUSER.Image = stream1.GetBitmap(Convert.ToInt32(20));
+                pictureBoxUSER.Image = stream1.GetBitmap(Convert.ToInt32(trackBar1.Value));
 
             }
             if (stream2 != null)
             {
-                pictureBoxCONTENT.Image = stream2.GetBitmap(Convert.ToInt32(20));
+                pictureBoxCONTENT.Image = stream2.GetBitmap(Convert.ToInt32(trackBar1.Value));
 
             }
             if (imgBackground != null)
@@ -943,6 +966,9 @@ namespace RENTAFEN
             // The panel background starts again from a plain BackColor fill, so the sliders set
             // absolute values and do not add to earlier moves.
             panel1.BackgroundImage = ExtBitmap.CopyAsContrast(btt, trackBar7.Value);
+            g1.Dispose();
+            cor.Dispose();
+            btt.Dispose();
             panel1.BackgroundImage = ExtBitmap.Brightness(panel1.BackgroundImage, trackBar8.Value);
             if (filtro.Equals("sepia"))
             {
@@ -956,19 +982,19 @@ namespace RENTAFEN
         }
 
         /// <summary>
-        /// The same rebuild as the contrast slider: frame 20, then contrast, then brightness, then
+        /// The same rebuild as the contrast slider: the frame, then contrast, then brightness, then
         /// the "cor" filter. This handler does not re-apply sepia.
         /// </summary>
         private void trackBar8_Scroll(object sender, EventArgs e)
         {
             if (stream1 != null)
             {
-                pictureBoxUSER.Image = stream1.GetBitmap(Convert.ToInt32(20));
+                pictureBoxUSER.Image = stream1.GetBitmap(Convert.ToInt32(trackBar1.Value));
 
             }
             if (stream2 != null)
             {
-                pictureBoxCONTENT.Image = stream2.GetBitmap(Convert.ToInt32(20));
+                pictureBoxCONTENT.Image = stream2.GetBitmap(Convert.ToInt32(trackBar1.Value));
 
             }
             if (imgBackground != null)
@@ -1022,6 +1048,9 @@ namespace RENTAFEN
             g1.FillRectangle(cor, 0, 0, panel1.Width, panel1.Height);
             g1.Save();
             panel1.BackgroundImage = ExtBitmap.CopyAsContrast(btt, trackBar7.Value);
+            g1.Dispose();
+            cor.Dispose();
+            btt.Dispose();
             panel1.BackgroundImage = ExtBitmap.Brightness(panel1.BackgroundImage, trackBar8.Value);
             if (filtro.Equals("cor"))
             {

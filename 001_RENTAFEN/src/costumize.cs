@@ -306,6 +306,9 @@ namespace RENTAFEN
             grap.FillRectangle(brush, 0, 0, panel1.Width, panel1.Height);
             grap.Save();
             panel1.BackgroundImage = ((Bitmap)bitmap).CopyAsGrayscale();
+            grap.Dispose();
+            brush.Dispose();
+            bitmap.Dispose();
 
 
 
@@ -425,6 +428,9 @@ namespace RENTAFEN
                 grap.FillRectangle(brush, 0, 0, panel1.Width, panel1.Height);
                 grap.Save();
                 panel1.BackgroundImage = ((Bitmap)bitmap).CopyAsSepiaTone();
+                grap.Dispose();
+                brush.Dispose();
+                bitmap.Dispose();
                 filtro = "sepia";
 
 
@@ -477,6 +483,9 @@ namespace RENTAFEN
             grap.FillRectangle(brush, 0, 0, panel1.Width, panel1.Height);
             grap.Save();
             panel1.BackgroundImage = ((Bitmap)bitmap).CopyAsNegative();
+            grap.Dispose();
+            brush.Dispose();
+            bitmap.Dispose();
 
 
             button13.Image = null;
@@ -728,9 +737,12 @@ namespace RENTAFEN
             else
             {
                 // Clearing also drops the original copy, so later filter clicks skip the branding
-                // image.
+                // image. Both images loaded from the file are released, which unlocks it.
                 picBranding.Image = null;
                 picBranding.Visible = false;
+                pictureBox2.Image.Dispose();
+                pictureBox2.Image = null;
+                imgBrandign.Dispose();
                 imgBrandign = null;
                 brandimagepath = null;
                     // alterar o texto do botão consoante a linguagem do RentaFen
@@ -961,8 +973,8 @@ namespace RENTAFEN
                           // inicializar o AviManager para o RentaFen.
                         aviManagerGLOBAL1 = new AviManager(video1path_CONVERT, true);
 
-                        // video1 is set only after the stream opens. A failed import therefore
-                        // leaves the form in the "no video" state.
+                        // video1 is set only after the stream opens, and the catch resets it. A
+                        // failed import therefore leaves the form in the "no video" state.
                         stream1 = aviManagerGLOBAL1.GetVideoStream();
 
                         // definir que as frames são recolhidas a partir daqui
@@ -1055,6 +1067,7 @@ namespace RENTAFEN
                     }
                     catch (Exception d)
                     {
+                        video1 = "";
                            // total fail do codec instalado do pc.
                         if (Properties.Settings.Default.language.Equals("Portuguese") || Properties.Settings.Default.language.Equals("Portugues"))
                             label15.Text = "Vídeo 1 Inválido";
@@ -1067,9 +1080,12 @@ namespace RENTAFEN
              // processo de remoção do vídeo 1
             else
             {
-                // Clearing resets the path, so the next click imports again. The labels return to
-                // their empty values.
+                // Clearing resets the path, so the next click imports again, and closes the
+                // stream, which releases the file. The labels return to their empty values.
                 video1 = "";
+                ((AviStream)stream1).Close();
+                aviManagerGLOBAL1.Close();
+                stream1 = null;
                 pictureBoxUSER.Image = null;
 
                 toolStripStatusLabel1.Text = "0x0";
