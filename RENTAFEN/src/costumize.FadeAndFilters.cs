@@ -36,7 +36,7 @@ namespace RENTAFEN
 
                 Image img = Image.FromFile(imagemintro);
 
-                SolidBrush white = new SolidBrush(Color.FromArgb(aa, 255, 255, 255));
+                SolidBrush white = new SolidBrush(Color.FromArgb(alpha, 255, 255, 255));
 
                 SolidBrush cor = new SolidBrush(Color.FromArgb(33, 150, 243));
 
@@ -136,7 +136,7 @@ namespace RENTAFEN
                 // Text alpha goes up by 20 per tick and stops when the next step would reach 255.
                 // Starting from 0, frames are drawn at 0, 20, …, 240, which is 13 frames, and opc
                 // rises by 0.05 on each of them.
-                if ((aa + step) >= 255)
+                if ((alpha + step) >= 255)
                 {
                     timer4.Stop();
 
@@ -149,7 +149,7 @@ namespace RENTAFEN
                 else
                 {
                     opc += 0.05f;
-                    aa += step;
+                    alpha += step;
                 }
             }
             else
@@ -213,10 +213,10 @@ namespace RENTAFEN
         {
             if (imagemintro.Equals(""))
             {
-                OpenFileDialog jj = new OpenFileDialog();
-                if (jj.ShowDialog() == DialogResult.OK)
+                OpenFileDialog ofd = new OpenFileDialog();
+                if (ofd.ShowDialog() == DialogResult.OK)
                 {
-                    imagemintro = jj.FileName;
+                    imagemintro = ofd.FileName;
 
                     // Both spellings of the Portuguese setting are accepted. Any other value falls
                     // back to English.
@@ -457,10 +457,10 @@ namespace RENTAFEN
         {
             if (imagemoutro.Equals(""))
             {
-                OpenFileDialog jj = new OpenFileDialog();
-                if (jj.ShowDialog() == DialogResult.OK)
+                OpenFileDialog ofd = new OpenFileDialog();
+                if (ofd.ShowDialog() == DialogResult.OK)
                 {
-                    imagemoutro = jj.FileName;
+                    imagemoutro = ofd.FileName;
 
                     if (Properties.Settings.Default.language.Equals("Portuguese") || Properties.Settings.Default.language.Equals("Portugues"))
                     {
@@ -512,7 +512,7 @@ namespace RENTAFEN
                 picBackground.Image = ExtBitmap.CopyAsContrast(picBackground.Image, 50);
 
             }
-            if (imgBrandign != null)
+            if (imgBranding != null)
             {
                 picBranding.Image = ExtBitmap.CopyAsContrast(picBranding.Image, 50);
 
@@ -560,9 +560,9 @@ namespace RENTAFEN
                 picBackground.Image = imgBackground;
 
             }
-            if (imgBrandign != null)
+            if (imgBranding != null)
             {
-                picBranding.Image = imgBrandign;
+                picBranding.Image = imgBranding;
 
             }
 
@@ -584,7 +584,7 @@ namespace RENTAFEN
                 picBackground.Image = ExtBitmap.CopyAsBranco(picBackground.Image);
 
             }
-            if (imgBrandign != null)
+            if (imgBranding != null)
             {
 
                 picBranding.Image = ExtBitmap.CopyAsBranco(picBranding.Image);
@@ -644,10 +644,10 @@ namespace RENTAFEN
                 picBackground.Image = imgBackground;
 
             }
-            if (imgBrandign != null)
+            if (imgBranding != null)
             {
 
-                picBranding.Image = imgBrandign;
+                picBranding.Image = imgBranding;
 
             }
             panel1.BackgroundImage = null;
@@ -670,7 +670,7 @@ namespace RENTAFEN
 
 
             }
-            if (imgBrandign != null)
+            if (imgBranding != null)
             {
 
                 picBranding.Image = ExtBitmap.CopyAsAmarelo(picBranding.Image);
@@ -726,10 +726,10 @@ namespace RENTAFEN
                 picBackground.Image = imgBackground;
 
             }
-            if (imgBrandign != null)
+            if (imgBranding != null)
             {
 
-                picBranding.Image = imgBrandign;
+                picBranding.Image = imgBranding;
 
             }
             panel1.BackgroundImage = null;
@@ -755,7 +755,7 @@ namespace RENTAFEN
                 picBackground.Image = ExtBitmap.CopyAsAmarelo(picBackground.Image);
                 trackBar8.Value = -80;
             }
-            if (imgBrandign != null)
+            if (imgBranding != null)
             {
                 picBranding.Image = ExtBitmap.Brightness(picBranding.Image, -80);
 
@@ -815,10 +815,10 @@ namespace RENTAFEN
                 picBackground.Image = imgBackground;
 
             }
-            if (imgBrandign != null)
+            if (imgBranding != null)
             {
 
-                picBranding.Image = imgBrandign;
+                picBranding.Image = imgBranding;
 
             }
 
@@ -846,7 +846,7 @@ namespace RENTAFEN
                 picBackground.Image = ExtBitmap.CopyAsContrast(picBackground.Image, -46);
 
             }
-            if (imgBrandign != null)
+            if (imgBranding != null)
             {
 
                 picBranding.Image = ExtBitmap.Brightness(picBranding.Image, 22);
@@ -910,12 +910,12 @@ namespace RENTAFEN
                 picBackground.Image = imgBackground;
 
             }
-            // Branding is restored when brandimagepath is set, not when imgBrandign is, unlike the
+            // Branding is restored when brandimagepath is set, not when imgBranding is, unlike the
             // preset buttons.
             if (brandimagepath != null)
             {
 
-                picBranding.Image = imgBrandign;
+                picBranding.Image = imgBranding;
 
             }
             panel1.BackgroundImage = null;
@@ -1006,7 +1006,7 @@ namespace RENTAFEN
             if (brandimagepath != null)
             {
 
-                picBranding.Image = imgBrandign;
+                picBranding.Image = imgBranding;
 
             }
             panel1.BackgroundImage = null;

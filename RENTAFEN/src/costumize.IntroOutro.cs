@@ -79,7 +79,7 @@ namespace RENTAFEN
             {
                 flagoutro = true;
                 opc = 0;
-                aa = 0;
+                alpha = 0;
                 count = 0;
             }
 
@@ -425,11 +425,11 @@ namespace RENTAFEN
             {
                 if (outrovideopath.Equals("outroimagetext"))
                 {
-                    Bitmap canvas = new Bitmap(resolutionwidth, resoltuionheight);
+                    Bitmap canvas = new Bitmap(resolutionwidth, resolutionheight);
                     SolidBrush colorBoxBrush = new SolidBrush(Color.FromArgb(50, corfim));
                     int c = 255;
                     int w = resolutionwidth;
-                    int h = resoltuionheight;
+                    int h = resolutionheight;
 
                     // Lets queued UI messages run before the full-resolution render blocks the UI
                     // thread.
@@ -447,7 +447,7 @@ namespace RENTAFEN
                         // column.
                         img = Properties.Resources.LOGO1;
                     }
-                    SolidBrush greenBrush = new SolidBrush(Color.FromArgb(c, 255, 255, 255));
+                    SolidBrush whiteBrush = new SolidBrush(Color.FromArgb(c, 255, 255, 255));
                     SolidBrush blueBrush = new SolidBrush(Color.FromArgb(33, 150, 243));
                     PointF firstLocation = new PointF(0f, 0f);
                     g.Clear(corfim);
@@ -499,13 +499,13 @@ namespace RENTAFEN
                     }
                     // The text goes into the right-hand column only, centred both ways. Text
                     // longer than the column wraps inside it.
-                    g.DrawString(text, font, greenBrush, rect2, stringFormat2);
+                    g.DrawString(text, font, whiteBrush, rect2, stringFormat2);
                     g.Save();
                     // The PictureBox gets its own copy of the frame, so tempCanvas can be disposed
                     // right after without blanking the preview.
-                    Bitmap novoframe3 = (Bitmap)tempCanvas.Clone();
+                    Bitmap novoframe = (Bitmap)tempCanvas.Clone();
                     if (poutroimagetext.Image != null) poutroimagetext.Image.Dispose();
-                    poutroimagetext.Image = novoframe3;
+                    poutroimagetext.Image = novoframe;
                     poutroimagetext.BringToFront();
 
                     tempCanvas.Dispose();
@@ -521,12 +521,12 @@ namespace RENTAFEN
                     int c = 255;
                     float zfade = 0.0f;
                     int fadeSpeed = 5;
-                    Bitmap canvas = new Bitmap(resolutionwidth, resoltuionheight);
+                    Bitmap canvas = new Bitmap(resolutionwidth, resolutionheight);
 
                     Application.DoEvents();
                     Bitmap tempCanvas = (Bitmap)canvas.Clone();
                     Graphics g = Graphics.FromImage(tempCanvas);
-                    SolidBrush greenBrush = new SolidBrush(Color.FromArgb(c, 255, 255, 255));
+                    SolidBrush whiteBrush = new SolidBrush(Color.FromArgb(c, 255, 255, 255));
                     PointF firstLocation = new PointF(0f, 0f);
                     g.Clear(corfim);
                     g.TextRenderingHint = TextRenderingHint.AntiAlias;
@@ -537,18 +537,18 @@ namespace RENTAFEN
                     // The text-only and image-only cards use a 1200x600 box at the 1920x1080
                     // reference. At 1280x720 this gives 800x400, centred on the canvas.
                     int width = 1200 * resolutionwidth / 1920;
-                    int height = 600 * resoltuionheight / 1080;
+                    int height = 600 * resolutionheight / 1080;
                     Rectangle rect = new Rectangle(tempCanvas.Width / 2 - width / 2, tempCanvas.Height / 2 - height / 2, width, height);
                     string text = textBox10.Text;
                     Font font = fontoutro;
                     StringFormat stringFormat = new StringFormat();
                     stringFormat.Alignment = StringAlignment.Center;
                     stringFormat.LineAlignment = StringAlignment.Center;
-                    g.DrawString(text, font, greenBrush, rect, stringFormat);
+                    g.DrawString(text, font, whiteBrush, rect, stringFormat);
                     g.Save();
-                    Bitmap novoframe3 = (Bitmap)tempCanvas.Clone();
+                    Bitmap novoframe = (Bitmap)tempCanvas.Clone();
                     if (poutrotext.Image != null) poutrotext.Image.Dispose();
-                    poutrotext.Image = novoframe3;
+                    poutrotext.Image = novoframe;
                     poutrotext.BringToFront();
 
                     tempCanvas.Dispose();
@@ -565,7 +565,7 @@ namespace RENTAFEN
                     int c = 255;
                     float zfade = 1.0f;
                     int fadeSpeed = 5;
-                    Bitmap canvas = new Bitmap(resolutionwidth, resoltuionheight);
+                    Bitmap canvas = new Bitmap(resolutionwidth, resolutionheight);
 
                     Application.DoEvents();
                     Bitmap tempCanvas = (Bitmap)canvas.Clone();
@@ -579,7 +579,7 @@ namespace RENTAFEN
                     g.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
                     g.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
                     int width = 1200 * resolutionwidth / 1920;
-                    int height = 600 * resoltuionheight / 1080;
+                    int height = 600 * resolutionheight / 1080;
                     Rectangle rect = new Rectangle(tempCanvas.Width / 2 - width / 2, tempCanvas.Height / 2 - height / 2, width, height);
                     // With no outro image chosen, the card is just the background colour.
                     if (!imagemoutro.Equals(""))
@@ -604,9 +604,9 @@ namespace RENTAFEN
                         }
                     }
                     g.Save();
-                    Bitmap novoframe3 = (Bitmap)tempCanvas.Clone();
+                    Bitmap novoframe = (Bitmap)tempCanvas.Clone();
                     if (poutroimage.Image != null) poutroimage.Image.Dispose();
-                    poutroimage.Image = novoframe3;
+                    poutroimage.Image = novoframe;
                     poutroimage.BringToFront();
 
                     tempCanvas.Dispose();
@@ -634,13 +634,13 @@ namespace RENTAFEN
         {
             if (introvideopath.Equals("introimagetext"))
             {
-                Bitmap canvas = new Bitmap(resolutionwidth, resoltuionheight);
+                Bitmap canvas = new Bitmap(resolutionwidth, resolutionheight);
                 SolidBrush colorBoxBrush = new SolidBrush(Color.FromArgb(50, corintro));
                 int c = 255;
                 float zfade = 0.0f;
                 int fadeSpeed = 5;
                 int w = resolutionwidth;
-                int h = resoltuionheight;
+                int h = resolutionheight;
 
                 Application.DoEvents();
                 Bitmap tempCanvas = (Bitmap)canvas.Clone();
@@ -656,7 +656,7 @@ namespace RENTAFEN
                 {
                     img = Properties.Resources.LOGO1;
                 }
-                SolidBrush greenBrush = new SolidBrush(Color.FromArgb(c, 255, 255, 255));
+                SolidBrush whiteBrush = new SolidBrush(Color.FromArgb(c, 255, 255, 255));
                 SolidBrush blueBrush = new SolidBrush(Color.FromArgb(33, 150, 243));
                 PointF firstLocation = new PointF(0f, 0f);
                 g.Clear(corintro);
@@ -699,12 +699,12 @@ namespace RENTAFEN
                 {
                     g.DrawImage(img, rect1.Left + rect1.Width / 2 - img.Width / 2, rect1.Top + rect.Height / 2 - img.Height / 2, img.Width, img.Height);
                 }
-                g.DrawString(text, font, greenBrush, rect2, stringFormat2);
+                g.DrawString(text, font, whiteBrush, rect2, stringFormat2);
                 g.Save();
                 // Copied before tempCanvas is disposed, so the preview box keeps a valid image.
-                Bitmap novoframe3 = (Bitmap)tempCanvas.Clone();
+                Bitmap novoframe = (Bitmap)tempCanvas.Clone();
                 if (pintro2.Image != null) pintro2.Image.Dispose();
-                pintro2.Image = novoframe3;
+                pintro2.Image = novoframe;
                 pintro2.BringToFront();
 
                 tempCanvas.Dispose();
@@ -726,12 +726,12 @@ namespace RENTAFEN
                 int c = 255;
                 float zfade = 0.0f;
                 int fadeSpeed = 5;
-                Bitmap canvas = new Bitmap(resolutionwidth, resoltuionheight);
+                Bitmap canvas = new Bitmap(resolutionwidth, resolutionheight);
 
                 Application.DoEvents();
                 Bitmap tempCanvas = (Bitmap)canvas.Clone();
                 Graphics g = Graphics.FromImage(tempCanvas);
-                SolidBrush greenBrush = new SolidBrush(Color.FromArgb(c, 255, 255, 255));
+                SolidBrush whiteBrush = new SolidBrush(Color.FromArgb(c, 255, 255, 255));
                 PointF firstLocation = new PointF(0f, 0f);
                 g.Clear(corintro);
                 g.TextRenderingHint = TextRenderingHint.AntiAlias;
@@ -740,20 +740,20 @@ namespace RENTAFEN
                 g.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
                 g.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
                 int width = 1200 * resolutionwidth / 1920;
-                int height = 600 * resoltuionheight / 1080;
+                int height = 600 * resolutionheight / 1080;
                 Rectangle rect = new Rectangle(tempCanvas.Width / 2 - width / 2, tempCanvas.Height / 2 - height / 2, width, height);
                 string text = textBox1.Text;
                 Font font = fontintro;
                 StringFormat stringFormat = new StringFormat();
                 stringFormat.Alignment = StringAlignment.Center;
                 stringFormat.LineAlignment = StringAlignment.Center;
-                g.DrawString(text, font, greenBrush, rect, stringFormat);
+                g.DrawString(text, font, whiteBrush, rect, stringFormat);
                 g.Save();
-                Bitmap novoframe3 = (Bitmap)tempCanvas.Clone();
+                Bitmap novoframe = (Bitmap)tempCanvas.Clone();
                 // The text-only intro is shown in pintro1, which button1_Click_1 removes when a
                 // template video is picked.
                 if (pintro1.Image != null) pintro1.Image.Dispose();
-                pintro1.Image = novoframe3;
+                pintro1.Image = novoframe;
                 pintro1.BringToFront();
 
                 tempCanvas.Dispose();
@@ -769,7 +769,7 @@ namespace RENTAFEN
                 int c = 255;
                 float zfade = 0.0f;
                 int fadeSpeed = 5;
-                Bitmap canvas = new Bitmap(resolutionwidth, resoltuionheight);
+                Bitmap canvas = new Bitmap(resolutionwidth, resolutionheight);
 
                 Application.DoEvents();
                 Bitmap tempCanvas = (Bitmap)canvas.Clone();
@@ -783,7 +783,7 @@ namespace RENTAFEN
                 g.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
                 g.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
                 int width = 1200 * resolutionwidth / 1920;
-                int height = 600 * resoltuionheight / 1080;
+                int height = 600 * resolutionheight / 1080;
                 Rectangle rect = new Rectangle(tempCanvas.Width / 2 - width / 2, tempCanvas.Height / 2 - height / 2, width, height);
                 // With no intro image set, only the background colour is drawn.
                 if (!imagemintro.Equals(""))
@@ -806,11 +806,11 @@ namespace RENTAFEN
                     }
                 }                
                 g.Save();
-                Bitmap novoframe3 = (Bitmap)tempCanvas.Clone();
+                Bitmap novoframe = (Bitmap)tempCanvas.Clone();
                 // The image-only intro is shown in pintro3, one of the three preview boxes cleared
                 // when a template video is chosen.
                 if (pintro3.Image != null) pintro3.Image.Dispose();
-                pintro3.Image = novoframe3;
+                pintro3.Image = novoframe;
                 pintro3.BringToFront();
                 tempCanvas.Dispose();
                 canvas.Dispose();

@@ -22,7 +22,7 @@ namespace RENTAFEN
 
         // tamanho do vídeo final e da previsualização (panel1)
         private int resolutionwidth = 1280;
-        private int resoltuionheight = 720;
+        private int resolutionheight = 720;
         private int resolucaopreviewwidth;
         private int resolucaopreviewheight;
         private decimal proporcaowidth;
@@ -35,7 +35,7 @@ namespace RENTAFEN
 
         private string backgroundimagepath;
         private Image imgBackground;
-        private Image imgBrandign;
+        private Image imgBranding;
         private string brandimagepath = null;
         private string filtro = "";
         private Color corfundo;
@@ -55,7 +55,7 @@ namespace RENTAFEN
         private bool createintro, flagintro, intropreview;
         private bool createoutro, flagoutro, previewoutro;
         private float opc;
-        private int aa, count;
+        private int alpha, count;
         private Font fontintro = new Font("Segoe UI", 40);
         private Font fontoutro = new Font("Segoe UI", 40);
         private PictureBox pintro1, pintro2, pintro3;
@@ -170,7 +170,7 @@ namespace RENTAFEN
             // template is drawn 640 wide. A zero output size would throw DivideByZeroException in
             // decimal division.
             proporcaowidth = (decimal)((decimal)resolucaopreviewwidth / (decimal)resolutionwidth);
-            proporcaoheight = (decimal)((decimal)resolucaopreviewheight / (decimal)resoltuionheight);
+            proporcaoheight = (decimal)((decimal)resolucaopreviewheight / (decimal)resolutionheight);
 
             picBackground.Width = (int)(picBackground.Image.Width * proporcaowidth);
             picBackground.Height = (int)(picBackground.Image.Height * proporcaoheight);
@@ -216,7 +216,7 @@ namespace RENTAFEN
             // Maps the preview size back to output pixels, the inverse of the proportion. For
             // example, 300 preview pixels, with a 1280 output and a 640 preview, become 600.
             int cover_width = ((picBackground.Width) * resolutionwidth) / resolucaopreviewwidth;
-            int cover_height = ((picBackground.Height) * resoltuionheight) / resolucaopreviewheight;
+            int cover_height = ((picBackground.Height) * resolutionheight) / resolucaopreviewheight;
 
         }
 
@@ -258,7 +258,7 @@ namespace RENTAFEN
             backgroundimagepath = "template4";
 
             proporcaowidth = (decimal)((decimal)resolucaopreviewwidth / (decimal)resolutionwidth);
-            proporcaoheight = (decimal)((decimal)resolucaopreviewheight / (decimal)resoltuionheight);
+            proporcaoheight = (decimal)((decimal)resolucaopreviewheight / (decimal)resolutionheight);
 
             picBackground.Width = (int)(picBackground.Image.Width * proporcaowidth);
             picBackground.Height = (int)(picBackground.Image.Height * proporcaoheight);
@@ -286,16 +286,16 @@ namespace RENTAFEN
             if (stream1 != null) pictureBoxUSER.Image = stream1.GetBitmap(Convert.ToInt32(trackBar1.Value));
             if (stream2 != null) pictureBoxCONTENT.Image = stream2.GetBitmap(Convert.ToInt32(trackBar1.Value));
             if (imgBackground != null) picBackground.Image = imgBackground;
-            if (imgBrandign != null) picBranding.Image = imgBrandign;
+            if (imgBranding != null) picBranding.Image = imgBranding;
             panel1.BackgroundImage = null;
 
 
             if (stream1 != null) pictureBoxUSER.Image = ((Bitmap)pictureBoxUSER.Image).CopyAsGrayscale();
             if (stream2 != null) pictureBoxCONTENT.Image = ((Bitmap)pictureBoxCONTENT.Image).CopyAsGrayscale();
-            // imgBackground and imgBrandign keep the unfiltered images. Only the copies in the
+            // imgBackground and imgBranding keep the unfiltered images. Only the copies in the
             // picture boxes are replaced.
             if (imgBackground != null) picBackground.Image = picBackground.Image.CopyAsGrayscale();
-            if (imgBrandign != null) picBranding.Image = picBranding.Image.CopyAsGrayscale();
+            if (imgBranding != null) picBranding.Image = picBranding.Image.CopyAsGrayscale();
 
 
             // The panel's background colour is painted into a bitmap and filtered, so that colour
@@ -357,7 +357,7 @@ namespace RENTAFEN
             if (stream1 != null) pictureBoxUSER.Image = stream1.GetBitmap(Convert.ToInt32(20));
             if (stream2 != null) pictureBoxCONTENT.Image = stream2.GetBitmap(Convert.ToInt32(20));
             if (imgBackground != null) picBackground.Image = imgBackground;
-            if (imgBrandign != null) picBranding.Image = imgBrandign;
+            if (imgBranding != null) picBranding.Image = imgBranding;
             panel1.BackgroundImage = null;
 
 
@@ -412,14 +412,14 @@ namespace RENTAFEN
                 if (stream1 != null) pictureBoxUSER.Image = stream1.GetBitmap(Convert.ToInt32(trackBar1.Value));
                 if (stream2 != null) pictureBoxCONTENT.Image = stream2.GetBitmap(Convert.ToInt32(trackBar1.Value));
                 if (imgBackground != null) picBackground.Image = imgBackground;
-                if (imgBrandign != null) picBranding.Image = imgBrandign;
+                if (imgBranding != null) picBranding.Image = imgBranding;
                 panel1.BackgroundImage = null;
 
                 // aplicar novo sepia no background e na imagem de user/content
                 if (stream1 != null) pictureBoxUSER.Image = ((Bitmap)pictureBoxUSER.Image).CopyAsSepiaTone();
                 if (stream2 != null) pictureBoxCONTENT.Image = ((Bitmap)pictureBoxCONTENT.Image).CopyAsSepiaTone();
                 if (imgBackground != null) picBackground.Image = picBackground.Image.CopyAsSepiaTone();
-                if (imgBrandign != null) picBranding.Image = picBranding.Image.CopyAsSepiaTone();
+                if (imgBranding != null) picBranding.Image = picBranding.Image.CopyAsSepiaTone();
 
                 // aplicar novo sepia 
                 Bitmap bitmap = new Bitmap(panel1.Width, panel1.Height);
@@ -467,14 +467,14 @@ namespace RENTAFEN
             if (stream1 != null) pictureBoxUSER.Image = stream1.GetBitmap(Convert.ToInt32(trackBar1.Value));
             if (stream2 != null) pictureBoxCONTENT.Image = stream2.GetBitmap(Convert.ToInt32(trackBar1.Value));
             if (imgBackground != null) picBackground.Image = imgBackground;
-            if (imgBrandign != null) picBranding.Image = imgBrandign;
+            if (imgBranding != null) picBranding.Image = imgBranding;
             panel1.BackgroundImage = null;
 
 
             if (stream1 != null) pictureBoxUSER.Image = ((Bitmap)pictureBoxUSER.Image).CopyAsNegative();
             if (stream2 != null) pictureBoxCONTENT.Image = ((Bitmap)pictureBoxCONTENT.Image).CopyAsNegative();
             if (imgBackground != null) picBackground.Image = picBackground.Image.CopyAsNegative();
-            if (imgBrandign != null) picBranding.Image = picBranding.Image.CopyAsNegative();
+            if (imgBranding != null) picBranding.Image = picBranding.Image.CopyAsNegative();
 
 
             Bitmap bitmap = new Bitmap(panel1.Width, panel1.Height);
@@ -554,7 +554,7 @@ namespace RENTAFEN
 
             backgroundimagepath = "template2";
             proporcaowidth = (decimal)((decimal)resolucaopreviewwidth / (decimal)resolutionwidth);
-            proporcaoheight = (decimal)((decimal)resolucaopreviewheight / (decimal)resoltuionheight);
+            proporcaoheight = (decimal)((decimal)resolucaopreviewheight / (decimal)resolutionheight);
 
             picBackground.Width = (int)(picBackground.Image.Width * proporcaowidth);
             picBackground.Height = (int)(picBackground.Image.Height * proporcaoheight);
@@ -588,45 +588,45 @@ namespace RENTAFEN
                 case 0:
                     // 360p 640x360
                     resolutionwidth = 640;
-                    resoltuionheight = 360;
+                    resolutionheight = 360;
                     break;
                 case 1:
                     // 480P 768x432 
                     resolutionwidth = 768;
-                    resoltuionheight = 432;
+                    resolutionheight = 432;
                     break;
                 case 2:
                     // 720p 1280x720
                     resolutionwidth = 1280;
-                    resoltuionheight = 720;
+                    resolutionheight = 720;
                     break;
                 case 3:
                     // 1Kp 1920x1080
                     resolutionwidth = 1920;
-                    resoltuionheight = 1080;
+                    resolutionheight = 1080;
                     break;
                 case 4:
                     //2Kp 2560x1440
                     resolutionwidth = 2560;
-                    resoltuionheight = 1440;
+                    resolutionheight = 1440;
                     break;
                 case 5:
                     // 4Kp 3840 x 2160
                     resolutionwidth = 3840;
-                    resoltuionheight = 2160;
+                    resolutionheight = 2160;
                     break;
 
             }
 
             //alterar label de resolução 
 
-            toolStripLabel4.Text = resolutionwidth + "x" + resoltuionheight;
+            toolStripLabel4.Text = resolutionwidth + "x" + resolutionheight;
 
             // Every visible element is rescaled with the new ratio, so the preview keeps showing
             // the composition at the new output size. For example, going from 1280 to 1920 output
             // with a 640 preview changes the ratio from 0.5 to about 0.333.
             proporcaowidth = (decimal)((decimal)resolucaopreviewwidth / (decimal)resolutionwidth);
-            proporcaoheight = (decimal)((decimal)resolucaopreviewheight / (decimal)resoltuionheight);
+            proporcaoheight = (decimal)((decimal)resolucaopreviewheight / (decimal)resolutionheight);
 
 
             /////////////////////////////////////////////////////// atualizar componente da UI para a resolução selecionada //////////////////////////////
@@ -702,12 +702,12 @@ namespace RENTAFEN
                     picBranding.Image = Image.FromFile(ofd.FileName);
                     // A separate instance is loaded as the unfiltered original. The filters
                     // replace picBranding.Image, and removing a filter restores this copy.
-                    imgBrandign = Image.FromFile(ofd.FileName);
+                    imgBranding = Image.FromFile(ofd.FileName);
                     picBranding.Location = new Point(0, 0);
                     brandimagepath = ofd.FileName;
 
                     proporcaowidth = (decimal)((decimal)resolucaopreviewwidth / (decimal)resolutionwidth);
-                    proporcaoheight = (decimal)((decimal)resolucaopreviewheight / (decimal)resoltuionheight);
+                    proporcaoheight = (decimal)((decimal)resolucaopreviewheight / (decimal)resolutionheight);
 
                     picBranding.Width = (int)(picBranding.Image.Width * proporcaowidth);
                     picBranding.Height = (int)(picBranding.Image.Height * proporcaoheight);
@@ -742,8 +742,8 @@ namespace RENTAFEN
                 picBranding.Visible = false;
                 pictureBox2.Image.Dispose();
                 pictureBox2.Image = null;
-                imgBrandign.Dispose();
-                imgBrandign = null;
+                imgBranding.Dispose();
+                imgBranding = null;
                 brandimagepath = null;
                     // alterar o texto do botão consoante a linguagem do RentaFen
                 if (Properties.Settings.Default.language.Equals("Portuguese") || Properties.Settings.Default.language.Equals("Portugues"))
@@ -864,7 +864,7 @@ namespace RENTAFEN
 
             // alterar tamanho da watermark na UI
             proporcaowidth = (decimal)((decimal)resolucaopreviewwidth / (decimal)resolutionwidth);
-            proporcaoheight = (decimal)((decimal)resolucaopreviewheight / (decimal)resoltuionheight);
+            proporcaoheight = (decimal)((decimal)resolucaopreviewheight / (decimal)resolutionheight);
 
             picBackground.Width = (int)(picBackground.Image.Width * proporcaowidth);
             picBackground.Height = (int)(picBackground.Image.Height * proporcaoheight);
@@ -905,7 +905,7 @@ namespace RENTAFEN
             picBranding.Height = (int)((double)picBranding.Image.Height * (newPct));
 
             int cover_width = ((picBranding.Width) * resolutionwidth) / resolucaopreviewwidth;
-            int cover_height = ((picBranding.Height) * resoltuionheight) / resolucaopreviewheight;
+            int cover_height = ((picBranding.Height) * resolutionheight) / resolucaopreviewheight;
         }
 
 
@@ -1002,7 +1002,7 @@ namespace RENTAFEN
 
                                // manter em mente o ratio
                         proporcaowidth = (decimal)((decimal)resolucaopreviewwidth / (decimal)resolutionwidth);
-                        proporcaoheight = (decimal)((decimal)resolucaopreviewheight / (decimal)resoltuionheight);
+                        proporcaoheight = (decimal)((decimal)resolucaopreviewheight / (decimal)resolutionheight);
 
                         if (stream1 != null)
                         {
@@ -1017,7 +1017,7 @@ namespace RENTAFEN
                         // size. For example, 320 preview pixels, with 1280 output and a 640
                         // preview, give 640.
                         int cover_width = (pictureBoxUSER.Width * resolutionwidth) / resolucaopreviewwidth;
-                        int cover_height = (pictureBoxUSER.Height * resoltuionheight) / resolucaopreviewheight;
+                        int cover_height = (pictureBoxUSER.Height * resolutionheight) / resolucaopreviewheight;
 
                         toolStripStatusLabel2.Text = cover_width + "x" + cover_height;
 
@@ -1138,20 +1138,20 @@ namespace RENTAFEN
 
             if (!flagoutro)
             {
-                Bitmap btt = new Bitmap(resolutionwidth, resoltuionheight);
+                Bitmap btt = new Bitmap(resolutionwidth, resolutionheight);
                 Graphics g = Graphics.FromImage(btt);
                 g.Clear(corfim);
                 g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
                 StringFormat str = new StringFormat();
                 str.Alignment = StringAlignment.Center;
                 str.LineAlignment = StringAlignment.Center;
-                g.DrawString(textBox10.Text, fontoutro, new SolidBrush(Color.FromArgb(aa, 255, 255, 255)), new Rectangle(0, 0, btt.Width, btt.Height), str);
+                g.DrawString(textBox10.Text, fontoutro, new SolidBrush(Color.FromArgb(alpha, 255, 255, 255)), new Rectangle(0, 0, btt.Width, btt.Height), str);
                 g.Dispose();
 
                 poutro.Image = btt;
                 poutro.BringToFront();
 
-                if ((aa + step) >= 255)
+                if ((alpha + step) >= 255)
                 {
                     timer2.Stop();
                     previewoutro = false;
@@ -1159,7 +1159,7 @@ namespace RENTAFEN
                 else
                 {
                     opc += 0.05f;
-                    aa += step;
+                    alpha += step;
                 }
             }
             else
@@ -1182,7 +1182,7 @@ namespace RENTAFEN
             Properties.Settings.Default.filtro = filtro;
             Properties.Settings.Default.contrast = trackBar7.Value;
             Properties.Settings.Default.brightness = trackBar8.Value;
-            Properties.Settings.Default.videosize = new Size(resolutionwidth, resoltuionheight);
+            Properties.Settings.Default.videosize = new Size(resolutionwidth, resolutionheight);
             Properties.Settings.Default.audio2path = sound2;
             Properties.Settings.Default.audiointropath = audiointro;
             Properties.Settings.Default.audiooutropath = audiooutro;
