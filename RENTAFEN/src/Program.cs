@@ -99,7 +99,6 @@ namespace RENTAFEN
                 using (RegistryKey norvanix = software.OpenSubKey("NORVANIX", true))
                 using (RegistryKey rk = norvanix.OpenSubKey("RENTAFEN", true))
                 {
-                    rk.GetValue("KEY");
                     return rk.GetValue("KEY").ToString();
                 }
             }
@@ -159,8 +158,7 @@ namespace RENTAFEN
                         }
                         Startup s = new Startup();
                         Application.Run(s);
-                        int state_result = (int)s.state_result;
-                        switch (state_result)
+                        switch (s.state_result)
                         {
                             case 1: 
                                 state = States.FIRSTUSE;
@@ -187,8 +185,7 @@ namespace RENTAFEN
                     case States.RECORD:
                         ambient a = new ambient();
                         Application.Run(a);
-                        int state_result1 = (int)a.state_result;
-                        switch (state_result1)
+                        switch (a.state_result)
                         {
                             case 0: state = States.TERMINATE;
                                 break;
@@ -204,8 +201,7 @@ namespace RENTAFEN
                     case States.COSTUMIZE:
                         costumize c = new costumize();
                         Application.Run(c);
-                        int state_result2 = (int)c.state_result;
-                        switch (state_result2)
+                        switch (c.state_result)
                         {
                             case 0: state = States.TERMINATE;
                                 break;
@@ -225,11 +221,10 @@ namespace RENTAFEN
                         // constructor argument differs, 2 here and 1 below.
                         MAKEFINAL exportF = new MAKEFINAL(2);
                         Application.Run(exportF);
-                        int state_result4 = (int)exportF.state_result;
 
                          // There is no default here, so any other result keeps state at EXPORT and
                          // the form is shown again.
-                         switch (state_result4)
+                         switch (exportF.state_result)
                         {
                             case 1: state = States.HANDLEFILE;
                                 break;
@@ -246,11 +241,10 @@ namespace RENTAFEN
                         /* Make Final Video */
                         MAKEFINAL makef = new MAKEFINAL(1);
                         Application.Run(makef);
-                        int state_result3 = (int)makef.state_result;
 
                          // There is no default here, so any other result keeps state at MAKEFINAL
                          // and the form is shown again.
-                         switch (state_result3)
+                         switch (makef.state_result)
                         {
                             case 1: state = States.HANDLEFILE;
                                 break;
