@@ -41,7 +41,6 @@ namespace RENTAFEN
                 SolidBrush cor = new SolidBrush(Color.FromArgb(33, 150, 243));
 
 
-                PointF ePos2 = new PointF(0, 0);
                 g.Clear(BackColor);
 
                 g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
@@ -547,12 +546,12 @@ namespace RENTAFEN
         {
             if (stream1 != null)
             {
-                pictureBoxUSER.Image = stream1.GetBitmap(Convert.ToInt32(trackBar1.Value));
+                pictureBoxUSER.Image = stream1.GetBitmap(trackBar1.Value);
 
             }
             if (stream2 != null)
             {
-                pictureBoxCONTENT.Image = stream2.GetBitmap(Convert.ToInt32(trackBar1.Value));
+                pictureBoxCONTENT.Image = stream2.GetBitmap(trackBar1.Value);
 
             }
             if (imgBackground != null)
@@ -630,12 +629,12 @@ namespace RENTAFEN
         {
             if (stream1 != null)
             {
-                pictureBoxUSER.Image = stream1.GetBitmap(Convert.ToInt32(trackBar1.Value));
+                pictureBoxUSER.Image = stream1.GetBitmap(trackBar1.Value);
 
             }
             if (stream2 != null)
             {
-                pictureBoxCONTENT.Image = stream2.GetBitmap(Convert.ToInt32(trackBar1.Value));
+                pictureBoxCONTENT.Image = stream2.GetBitmap(trackBar1.Value);
 
             }
             if (imgBackground != null)
@@ -712,12 +711,12 @@ namespace RENTAFEN
         {
             if (stream1 != null)
             {
-                pictureBoxUSER.Image = stream1.GetBitmap(Convert.ToInt32(trackBar1.Value));
+                pictureBoxUSER.Image = stream1.GetBitmap(trackBar1.Value);
 
             }
             if (stream2 != null)
             {
-                pictureBoxCONTENT.Image = stream2.GetBitmap(Convert.ToInt32(trackBar1.Value));
+                pictureBoxCONTENT.Image = stream2.GetBitmap(trackBar1.Value);
 
             }
             if (imgBackground != null)
@@ -801,12 +800,12 @@ namespace RENTAFEN
         {
             if (stream1 != null)
             {
-                pictureBoxUSER.Image = stream1.GetBitmap(Convert.ToInt32(trackBar1.Value));
+                pictureBoxUSER.Image = stream1.GetBitmap(trackBar1.Value);
 
             }
             if (stream2 != null)
             {
-                pictureBoxCONTENT.Image = stream2.GetBitmap(Convert.ToInt32(trackBar1.Value));
+                pictureBoxCONTENT.Image = stream2.GetBitmap(trackBar1.Value);
 
             }
             if (imgBackground != null)
@@ -896,12 +895,12 @@ namespace RENTAFEN
         {
             if (stream1 != null)
             {
-                pictureBoxUSER.Image = stream1.GetBitmap(Convert.ToInt32(trackBar1.Value));
+                pictureBoxUSER.Image = stream1.GetBitmap(trackBar1.Value);
 
             }
             if (stream2 != null)
             {
-                pictureBoxCONTENT.Image = stream2.GetBitmap(Convert.ToInt32(trackBar1.Value));
+                pictureBoxCONTENT.Image = stream2.GetBitmap(trackBar1.Value);
 
             }
             if (imgBackground != null)
@@ -989,12 +988,12 @@ namespace RENTAFEN
         {
             if (stream1 != null)
             {
-                pictureBoxUSER.Image = stream1.GetBitmap(Convert.ToInt32(trackBar1.Value));
+                pictureBoxUSER.Image = stream1.GetBitmap(trackBar1.Value);
 
             }
             if (stream2 != null)
             {
-                pictureBoxCONTENT.Image = stream2.GetBitmap(Convert.ToInt32(trackBar1.Value));
+                pictureBoxCONTENT.Image = stream2.GetBitmap(trackBar1.Value);
 
             }
             if (imgBackground != null)

@@ -426,7 +426,6 @@ namespace RENTAFEN
                 if (outrovideopath.Equals("outroimagetext"))
                 {
                     Bitmap canvas = new Bitmap(resolutionwidth, resolutionheight);
-                    SolidBrush colorBoxBrush = new SolidBrush(Color.FromArgb(50, corfim));
                     int c = 255;
                     int w = resolutionwidth;
                     int h = resolutionheight;
@@ -448,8 +447,6 @@ namespace RENTAFEN
                         img = Properties.Resources.LOGO1;
                     }
                     SolidBrush whiteBrush = new SolidBrush(Color.FromArgb(c, 255, 255, 255));
-                    SolidBrush blueBrush = new SolidBrush(Color.FromArgb(33, 150, 243));
-                    PointF firstLocation = new PointF(0f, 0f);
                     g.Clear(corfim);
                     g.TextRenderingHint = TextRenderingHint.AntiAlias;
                     g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
@@ -470,12 +467,9 @@ namespace RENTAFEN
                     // that is 560 and 840 pixels.
                     Rectangle rect1 = new Rectangle(tempCanvas.Width / 2 - width / 2, tempCanvas.Height / 2 - height / 2, (int)(width * 0.4), height);
                     Rectangle rect2 = new Rectangle(tempCanvas.Width / 2 - width / 2 + rect1.Width, tempCanvas.Height / 2 - height / 2, (int)(width * 0.6), height);
-                    StringFormat stringFormat2 = new StringFormat();
-                    stringFormat2.Alignment = StringAlignment.Center;
-                    stringFormat2.LineAlignment = StringAlignment.Center;
-                    StringFormat stringFormat3 = new StringFormat();
-                    stringFormat3.Alignment = StringAlignment.Center;
-                    stringFormat3.LineAlignment = StringAlignment.Far;
+                    StringFormat stringFormat = new StringFormat();
+                    stringFormat.Alignment = StringAlignment.Center;
+                    stringFormat.LineAlignment = StringAlignment.Center;
                     g.DrawRectangle(Pens.Transparent, rect);
                     g.DrawRectangle(Pens.Transparent, rect2);
                     g.DrawRectangle(Pens.Transparent, rect1);
@@ -486,8 +480,8 @@ namespace RENTAFEN
                     // Images that already fit are drawn at their own size and never enlarged.
                     if (img.Width > rect1.Width || img.Height > rect1.Height)
                     {
-                        double rw = (double)rect1.Width / (double)img.Width;
-                        double rh = (double)rect1.Height / (double)img.Height;
+                        double rw = (double)rect1.Width / img.Width;
+                        double rh = (double)rect1.Height / img.Height;
                         double r = (rw < rh) ? rw : rh;
                         int tempWidth = (int)(img.Width * r);
                         int tempHeight = (int)(img.Height * r);
@@ -499,7 +493,7 @@ namespace RENTAFEN
                     }
                     // The text goes into the right-hand column only, centred both ways. Text
                     // longer than the column wraps inside it.
-                    g.DrawString(text, font, whiteBrush, rect2, stringFormat2);
+                    g.DrawString(text, font, whiteBrush, rect2, stringFormat);
                     g.Save();
                     // The PictureBox gets its own copy of the frame, so tempCanvas can be disposed
                     // right after without blanking the preview.
@@ -519,15 +513,12 @@ namespace RENTAFEN
                 else if (outrovideopath.Equals("outrotext"))
                 {
                     int c = 255;
-                    float zfade = 0.0f;
-                    int fadeSpeed = 5;
                     Bitmap canvas = new Bitmap(resolutionwidth, resolutionheight);
 
                     Application.DoEvents();
                     Bitmap tempCanvas = (Bitmap)canvas.Clone();
                     Graphics g = Graphics.FromImage(tempCanvas);
                     SolidBrush whiteBrush = new SolidBrush(Color.FromArgb(c, 255, 255, 255));
-                    PointF firstLocation = new PointF(0f, 0f);
                     g.Clear(corfim);
                     g.TextRenderingHint = TextRenderingHint.AntiAlias;
                     g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
@@ -554,24 +545,15 @@ namespace RENTAFEN
                     tempCanvas.Dispose();
                     canvas.Dispose();
                     g.Dispose();
-                    zfade += 0.1f;
-                    if (c + fadeSpeed > 255)
-                    { c = 255; }
-                    else { c += fadeSpeed; }
                     previewoutro = false;
                 }
                 else if (outrovideopath.Equals("outroimage"))
                 {
-                    int c = 255;
-                    float zfade = 1.0f;
-                    int fadeSpeed = 5;
                     Bitmap canvas = new Bitmap(resolutionwidth, resolutionheight);
 
                     Application.DoEvents();
                     Bitmap tempCanvas = (Bitmap)canvas.Clone();
                     Graphics g = Graphics.FromImage(tempCanvas);
-                    SolidBrush colorBoxBrush = new SolidBrush(Color.FromArgb(c, 255, 255, 255));
-                    PointF firstLocation = new PointF(0f, 0f);
                     g.Clear(corfim);
                     g.TextRenderingHint = TextRenderingHint.AntiAlias;
                     g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
@@ -589,8 +571,8 @@ namespace RENTAFEN
                         // whole centred box instead of a 40% column.
                         if (img.Width > rect.Width || img.Height > rect.Height)
                         {
-                            double rw = (double)rect.Width / (double)img.Width;
-                            double rh = (double)rect.Height / (double)img.Height;
+                            double rw = (double)rect.Width / img.Width;
+                            double rh = (double)rect.Height / img.Height;
                             double r = (rw < rh) ? rw : rh;
                             int tempWidth = (int)(img.Width * r);
                             int tempHeight = (int)(img.Height * r);
@@ -612,10 +594,6 @@ namespace RENTAFEN
                     tempCanvas.Dispose();
                     canvas.Dispose();
                     g.Dispose();
-                    zfade += 0.1f;
-                    if (c + fadeSpeed > 255)
-                    { c = 255; }
-                    else { c += fadeSpeed; }
                     previewoutro = false;
                 }
             }
@@ -635,10 +613,7 @@ namespace RENTAFEN
             if (introvideopath.Equals("introimagetext"))
             {
                 Bitmap canvas = new Bitmap(resolutionwidth, resolutionheight);
-                SolidBrush colorBoxBrush = new SolidBrush(Color.FromArgb(50, corintro));
                 int c = 255;
-                float zfade = 0.0f;
-                int fadeSpeed = 5;
                 int w = resolutionwidth;
                 int h = resolutionheight;
 
@@ -657,8 +632,6 @@ namespace RENTAFEN
                     img = Properties.Resources.LOGO1;
                 }
                 SolidBrush whiteBrush = new SolidBrush(Color.FromArgb(c, 255, 255, 255));
-                SolidBrush blueBrush = new SolidBrush(Color.FromArgb(33, 150, 243));
-                PointF firstLocation = new PointF(0f, 0f);
                 g.Clear(corintro);
                 g.TextRenderingHint = TextRenderingHint.AntiAlias;
                 g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
@@ -674,12 +647,9 @@ namespace RENTAFEN
                 Rectangle rect = new Rectangle(tempCanvas.Width / 2 - width / 2, tempCanvas.Height / 2 - height / 2, width, height);
                 Rectangle rect1 = new Rectangle(tempCanvas.Width / 2 - width / 2, tempCanvas.Height / 2 - height / 2, (int)(width * 0.4), height);
                 Rectangle rect2 = new Rectangle(tempCanvas.Width / 2 - width / 2 + rect1.Width, tempCanvas.Height / 2 - height / 2, (int)(width * 0.6), height);
-                StringFormat stringFormat2 = new StringFormat();
-                stringFormat2.Alignment = StringAlignment.Center;
-                stringFormat2.LineAlignment = StringAlignment.Center;
-                StringFormat stringFormat3 = new StringFormat();
-                stringFormat3.Alignment = StringAlignment.Center;
-                stringFormat3.LineAlignment = StringAlignment.Far;
+                StringFormat stringFormat = new StringFormat();
+                stringFormat.Alignment = StringAlignment.Center;
+                stringFormat.LineAlignment = StringAlignment.Center;
                 g.DrawRectangle(Pens.Transparent, rect);
                 g.DrawRectangle(Pens.Transparent, rect2);
                 g.DrawRectangle(Pens.Transparent, rect1);
@@ -688,8 +658,8 @@ namespace RENTAFEN
                 // images.
                 if (img.Width > rect1.Width || img.Height > rect1.Height)
                 {
-                    double rw = (double)rect1.Width / (double)img.Width;
-                    double rh = (double)rect1.Height / (double)img.Height;
+                    double rw = (double)rect1.Width / img.Width;
+                    double rh = (double)rect1.Height / img.Height;
                     double r = (rw < rh) ? rw : rh;
                     int tempWidth = (int)(img.Width * r);
                     int tempHeight = (int)(img.Height * r);
@@ -699,7 +669,7 @@ namespace RENTAFEN
                 {
                     g.DrawImage(img, rect1.Left + rect1.Width / 2 - img.Width / 2, rect1.Top + rect.Height / 2 - img.Height / 2, img.Width, img.Height);
                 }
-                g.DrawString(text, font, whiteBrush, rect2, stringFormat2);
+                g.DrawString(text, font, whiteBrush, rect2, stringFormat);
                 g.Save();
                 // Copied before tempCanvas is disposed, so the preview box keeps a valid image.
                 Bitmap novoframe = (Bitmap)tempCanvas.Clone();
@@ -711,12 +681,6 @@ namespace RENTAFEN
                 canvas.Dispose();
                 g.Dispose();
                 img.Dispose();
-                zfade += 0.1f;
-                if (c + fadeSpeed > 255)
-                {
-                    c = 255;
-                }
-                else { c += fadeSpeed; }
                 // Marks the intro preview as drawn. button1_Click_1 reads this flag before
                 // switching to a template video.
                 intropreview = false;
@@ -724,15 +688,12 @@ namespace RENTAFEN
             else if (introvideopath.Equals("introtext"))
             {
                 int c = 255;
-                float zfade = 0.0f;
-                int fadeSpeed = 5;
                 Bitmap canvas = new Bitmap(resolutionwidth, resolutionheight);
 
                 Application.DoEvents();
                 Bitmap tempCanvas = (Bitmap)canvas.Clone();
                 Graphics g = Graphics.FromImage(tempCanvas);
                 SolidBrush whiteBrush = new SolidBrush(Color.FromArgb(c, 255, 255, 255));
-                PointF firstLocation = new PointF(0f, 0f);
                 g.Clear(corintro);
                 g.TextRenderingHint = TextRenderingHint.AntiAlias;
                 g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
@@ -759,23 +720,14 @@ namespace RENTAFEN
                 tempCanvas.Dispose();
                 canvas.Dispose();
                 g.Dispose();
-                zfade += 0.1f;
-                if (c + fadeSpeed > 255)
-                { c = 255; }
-                else { c += fadeSpeed; }
             }
             else if (introvideopath.Equals("introimage"))
             {
-                int c = 255;
-                float zfade = 0.0f;
-                int fadeSpeed = 5;
                 Bitmap canvas = new Bitmap(resolutionwidth, resolutionheight);
 
                 Application.DoEvents();
                 Bitmap tempCanvas = (Bitmap)canvas.Clone();
                 Graphics g = Graphics.FromImage(tempCanvas);
-                SolidBrush colorBoxBrush = new SolidBrush(Color.FromArgb(c, 255, 255, 255));
-                PointF firstLocation = new PointF(0f, 0f);
                 g.Clear(corintro);
                 g.TextRenderingHint = TextRenderingHint.AntiAlias;
                 g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
@@ -791,8 +743,8 @@ namespace RENTAFEN
                     Image img = Image.FromFile(imagemintro);
                     if (img.Width > rect.Width || img.Height > rect.Height)
                     {
-                        double rw = (double)rect.Width / (double)img.Width;
-                        double rh = (double)rect.Height / (double)img.Height;
+                        double rw = (double)rect.Width / img.Width;
+                        double rh = (double)rect.Height / img.Height;
                         double r = (rw < rh) ? rw : rh;
                         int tempWidth = (int)(img.Width * r);
                         int tempHeight = (int)(img.Height * r);
@@ -815,10 +767,6 @@ namespace RENTAFEN
                 tempCanvas.Dispose();
                 canvas.Dispose();
                 g.Dispose();
-                zfade += 0.1f;
-                if (c + fadeSpeed > 255)
-                { c = 255; }
-                else { c += fadeSpeed; }
             }
         }
         #endregion

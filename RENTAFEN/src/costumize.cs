@@ -169,8 +169,8 @@ namespace RENTAFEN
             // For example, a 640-pixel preview with 1280 output gives 0.5, so a 1280-pixel-wide
             // template is drawn 640 wide. A zero output size would throw DivideByZeroException in
             // decimal division.
-            proporcaowidth = (decimal)((decimal)resolucaopreviewwidth / (decimal)resolutionwidth);
-            proporcaoheight = (decimal)((decimal)resolucaopreviewheight / (decimal)resolutionheight);
+            proporcaowidth = (decimal)resolucaopreviewwidth / resolutionwidth;
+            proporcaoheight = (decimal)resolucaopreviewheight / resolutionheight;
 
             picBackground.Width = (int)(picBackground.Image.Width * proporcaowidth);
             picBackground.Height = (int)(picBackground.Image.Height * proporcaoheight);
@@ -201,8 +201,8 @@ namespace RENTAFEN
             picBackground.Width = trackBar4.Value;
             picBackground.Height = trackBar4.Value;
 
-            double newPct1 = (((double)picBackground.Width) / ((double)picBackground.Image.Width));
-            double newPct2 = (((double)picBackground.Height) / ((double)picBackground.Image.Height));
+            double newPct1 = (double)picBackground.Width / picBackground.Image.Width;
+            double newPct2 = (double)picBackground.Height / picBackground.Image.Height;
             double newPct = 1.00;
 
             // The smaller of the two scale factors is kept so the image fits the box on both axes.
@@ -210,13 +210,9 @@ namespace RENTAFEN
             // 300x150.
             if (newPct1 < newPct2) newPct = newPct1;
             else newPct = newPct2;
-            picBackground.Width = (int)((double)picBackground.Image.Width * (newPct));
-            picBackground.Height = (int)((double)picBackground.Image.Height * (newPct));
+            picBackground.Width = (int)(picBackground.Image.Width * newPct);
+            picBackground.Height = (int)(picBackground.Image.Height * newPct);
 
-            // Maps the preview size back to output pixels, the inverse of the proportion. For
-            // example, 300 preview pixels, with a 1280 output and a 640 preview, become 600.
-            int cover_width = ((picBackground.Width) * resolutionwidth) / resolucaopreviewwidth;
-            int cover_height = ((picBackground.Height) * resolutionheight) / resolucaopreviewheight;
 
         }
 
@@ -257,8 +253,8 @@ namespace RENTAFEN
 
             backgroundimagepath = "template4";
 
-            proporcaowidth = (decimal)((decimal)resolucaopreviewwidth / (decimal)resolutionwidth);
-            proporcaoheight = (decimal)((decimal)resolucaopreviewheight / (decimal)resolutionheight);
+            proporcaowidth = (decimal)resolucaopreviewwidth / resolutionwidth;
+            proporcaoheight = (decimal)resolucaopreviewheight / resolutionheight;
 
             picBackground.Width = (int)(picBackground.Image.Width * proporcaowidth);
             picBackground.Height = (int)(picBackground.Image.Height * proporcaoheight);
@@ -283,15 +279,15 @@ namespace RENTAFEN
             // Originals are restored before the filter is applied, so switching from sepia or
             // negative to grayscale does not stack effects. The user and content frames are
             // re-read at the current timeline position.
-            if (stream1 != null) pictureBoxUSER.Image = stream1.GetBitmap(Convert.ToInt32(trackBar1.Value));
-            if (stream2 != null) pictureBoxCONTENT.Image = stream2.GetBitmap(Convert.ToInt32(trackBar1.Value));
+            if (stream1 != null) pictureBoxUSER.Image = stream1.GetBitmap(trackBar1.Value);
+            if (stream2 != null) pictureBoxCONTENT.Image = stream2.GetBitmap(trackBar1.Value);
             if (imgBackground != null) picBackground.Image = imgBackground;
             if (imgBranding != null) picBranding.Image = imgBranding;
             panel1.BackgroundImage = null;
 
 
-            if (stream1 != null) pictureBoxUSER.Image = ((Bitmap)pictureBoxUSER.Image).CopyAsGrayscale();
-            if (stream2 != null) pictureBoxCONTENT.Image = ((Bitmap)pictureBoxCONTENT.Image).CopyAsGrayscale();
+            if (stream1 != null) pictureBoxUSER.Image = pictureBoxUSER.Image.CopyAsGrayscale();
+            if (stream2 != null) pictureBoxCONTENT.Image = pictureBoxCONTENT.Image.CopyAsGrayscale();
             // imgBackground and imgBranding keep the unfiltered images. Only the copies in the
             // picture boxes are replaced.
             if (imgBackground != null) picBackground.Image = picBackground.Image.CopyAsGrayscale();
@@ -305,7 +301,7 @@ namespace RENTAFEN
             Graphics grap = Graphics.FromImage(bitmap);
             grap.FillRectangle(brush, 0, 0, panel1.Width, panel1.Height);
             grap.Save();
-            panel1.BackgroundImage = ((Bitmap)bitmap).CopyAsGrayscale();
+            panel1.BackgroundImage = bitmap.CopyAsGrayscale();
             grap.Dispose();
             brush.Dispose();
             bitmap.Dispose();
@@ -354,8 +350,8 @@ namespace RENTAFEN
         {
             // Removing the filter always reloads frame 20, not the slider position, so the preview
             // goes back to the frame shown when the video was imported.
-            if (stream1 != null) pictureBoxUSER.Image = stream1.GetBitmap(Convert.ToInt32(20));
-            if (stream2 != null) pictureBoxCONTENT.Image = stream2.GetBitmap(Convert.ToInt32(20));
+            if (stream1 != null) pictureBoxUSER.Image = stream1.GetBitmap(20);
+            if (stream2 != null) pictureBoxCONTENT.Image = stream2.GetBitmap(20);
             if (imgBackground != null) picBackground.Image = imgBackground;
             if (imgBranding != null) picBranding.Image = imgBranding;
             panel1.BackgroundImage = null;
@@ -409,15 +405,15 @@ namespace RENTAFEN
             if (filtro.Equals("sepia") == false)
             {
                 // repor o que foi alterado na função button14_click evitando assim bugs de renovar o sepia
-                if (stream1 != null) pictureBoxUSER.Image = stream1.GetBitmap(Convert.ToInt32(trackBar1.Value));
-                if (stream2 != null) pictureBoxCONTENT.Image = stream2.GetBitmap(Convert.ToInt32(trackBar1.Value));
+                if (stream1 != null) pictureBoxUSER.Image = stream1.GetBitmap(trackBar1.Value);
+                if (stream2 != null) pictureBoxCONTENT.Image = stream2.GetBitmap(trackBar1.Value);
                 if (imgBackground != null) picBackground.Image = imgBackground;
                 if (imgBranding != null) picBranding.Image = imgBranding;
                 panel1.BackgroundImage = null;
 
                 // aplicar novo sepia no background e na imagem de user/content
-                if (stream1 != null) pictureBoxUSER.Image = ((Bitmap)pictureBoxUSER.Image).CopyAsSepiaTone();
-                if (stream2 != null) pictureBoxCONTENT.Image = ((Bitmap)pictureBoxCONTENT.Image).CopyAsSepiaTone();
+                if (stream1 != null) pictureBoxUSER.Image = pictureBoxUSER.Image.CopyAsSepiaTone();
+                if (stream2 != null) pictureBoxCONTENT.Image = pictureBoxCONTENT.Image.CopyAsSepiaTone();
                 if (imgBackground != null) picBackground.Image = picBackground.Image.CopyAsSepiaTone();
                 if (imgBranding != null) picBranding.Image = picBranding.Image.CopyAsSepiaTone();
 
@@ -427,7 +423,7 @@ namespace RENTAFEN
                 Graphics grap = Graphics.FromImage(bitmap);
                 grap.FillRectangle(brush, 0, 0, panel1.Width, panel1.Height);
                 grap.Save();
-                panel1.BackgroundImage = ((Bitmap)bitmap).CopyAsSepiaTone();
+                panel1.BackgroundImage = bitmap.CopyAsSepiaTone();
                 grap.Dispose();
                 brush.Dispose();
                 bitmap.Dispose();
@@ -464,15 +460,15 @@ namespace RENTAFEN
         // inverter cores
         private void button16_Click(object sender, EventArgs e)
         {
-            if (stream1 != null) pictureBoxUSER.Image = stream1.GetBitmap(Convert.ToInt32(trackBar1.Value));
-            if (stream2 != null) pictureBoxCONTENT.Image = stream2.GetBitmap(Convert.ToInt32(trackBar1.Value));
+            if (stream1 != null) pictureBoxUSER.Image = stream1.GetBitmap(trackBar1.Value);
+            if (stream2 != null) pictureBoxCONTENT.Image = stream2.GetBitmap(trackBar1.Value);
             if (imgBackground != null) picBackground.Image = imgBackground;
             if (imgBranding != null) picBranding.Image = imgBranding;
             panel1.BackgroundImage = null;
 
 
-            if (stream1 != null) pictureBoxUSER.Image = ((Bitmap)pictureBoxUSER.Image).CopyAsNegative();
-            if (stream2 != null) pictureBoxCONTENT.Image = ((Bitmap)pictureBoxCONTENT.Image).CopyAsNegative();
+            if (stream1 != null) pictureBoxUSER.Image = pictureBoxUSER.Image.CopyAsNegative();
+            if (stream2 != null) pictureBoxCONTENT.Image = pictureBoxCONTENT.Image.CopyAsNegative();
             if (imgBackground != null) picBackground.Image = picBackground.Image.CopyAsNegative();
             if (imgBranding != null) picBranding.Image = picBranding.Image.CopyAsNegative();
 
@@ -482,7 +478,7 @@ namespace RENTAFEN
             Graphics grap = Graphics.FromImage(bitmap);
             grap.FillRectangle(brush, 0, 0, panel1.Width, panel1.Height);
             grap.Save();
-            panel1.BackgroundImage = ((Bitmap)bitmap).CopyAsNegative();
+            panel1.BackgroundImage = bitmap.CopyAsNegative();
             grap.Dispose();
             brush.Dispose();
             bitmap.Dispose();
@@ -553,8 +549,8 @@ namespace RENTAFEN
 
 
             backgroundimagepath = "template2";
-            proporcaowidth = (decimal)((decimal)resolucaopreviewwidth / (decimal)resolutionwidth);
-            proporcaoheight = (decimal)((decimal)resolucaopreviewheight / (decimal)resolutionheight);
+            proporcaowidth = (decimal)resolucaopreviewwidth / resolutionwidth;
+            proporcaoheight = (decimal)resolucaopreviewheight / resolutionheight;
 
             picBackground.Width = (int)(picBackground.Image.Width * proporcaowidth);
             picBackground.Height = (int)(picBackground.Image.Height * proporcaoheight);
@@ -625,8 +621,8 @@ namespace RENTAFEN
             // Every visible element is rescaled with the new ratio, so the preview keeps showing
             // the composition at the new output size. For example, going from 1280 to 1920 output
             // with a 640 preview changes the ratio from 0.5 to about 0.333.
-            proporcaowidth = (decimal)((decimal)resolucaopreviewwidth / (decimal)resolutionwidth);
-            proporcaoheight = (decimal)((decimal)resolucaopreviewheight / (decimal)resolutionheight);
+            proporcaowidth = (decimal)resolucaopreviewwidth / resolutionwidth;
+            proporcaoheight = (decimal)resolucaopreviewheight / resolutionheight;
 
 
             /////////////////////////////////////////////////////// atualizar componente da UI para a resolução selecionada //////////////////////////////
@@ -634,14 +630,14 @@ namespace RENTAFEN
             if (stream1 != null)
             {
                 // Frame 20 of each stream is used as the reference for the source size.
-                pictureBoxUSER.Width = (int)(stream1.GetBitmap(Convert.ToInt32(20)).Width * proporcaowidth);
-                pictureBoxUSER.Height = (int)(stream1.GetBitmap(Convert.ToInt32(20)).Height * proporcaoheight);
+                pictureBoxUSER.Width = (int)(stream1.GetBitmap(20).Width * proporcaowidth);
+                pictureBoxUSER.Height = (int)(stream1.GetBitmap(20).Height * proporcaoheight);
             }
 
             if (stream2 != null)
             {
-                pictureBoxCONTENT.Width = (int)(stream2.GetBitmap(Convert.ToInt32(20)).Width * proporcaowidth);
-                pictureBoxCONTENT.Height = (int)(stream2.GetBitmap(Convert.ToInt32(20)).Height * proporcaoheight);
+                pictureBoxCONTENT.Width = (int)(stream2.GetBitmap(20).Width * proporcaowidth);
+                pictureBoxCONTENT.Height = (int)(stream2.GetBitmap(20).Height * proporcaoheight);
             }
 
             // actualizar proporção do Branding na UI para a resolução atualizada
@@ -706,8 +702,8 @@ namespace RENTAFEN
                     picBranding.Location = new Point(0, 0);
                     brandimagepath = ofd.FileName;
 
-                    proporcaowidth = (decimal)((decimal)resolucaopreviewwidth / (decimal)resolutionwidth);
-                    proporcaoheight = (decimal)((decimal)resolucaopreviewheight / (decimal)resolutionheight);
+                    proporcaowidth = (decimal)resolucaopreviewwidth / resolutionwidth;
+                    proporcaoheight = (decimal)resolucaopreviewheight / resolutionheight;
 
                     picBranding.Width = (int)(picBranding.Image.Width * proporcaowidth);
                     picBranding.Height = (int)(picBranding.Image.Height * proporcaoheight);
@@ -863,8 +859,8 @@ namespace RENTAFEN
             backgroundimagepath = "template3";
 
             // alterar tamanho da watermark na UI
-            proporcaowidth = (decimal)((decimal)resolucaopreviewwidth / (decimal)resolutionwidth);
-            proporcaoheight = (decimal)((decimal)resolucaopreviewheight / (decimal)resolutionheight);
+            proporcaowidth = (decimal)resolucaopreviewwidth / resolutionwidth;
+            proporcaoheight = (decimal)resolucaopreviewheight / resolutionheight;
 
             picBackground.Width = (int)(picBackground.Image.Width * proporcaowidth);
             picBackground.Height = (int)(picBackground.Image.Height * proporcaoheight);
@@ -893,19 +889,17 @@ namespace RENTAFEN
             picBranding.Width = trackBar5.Value;
             picBranding.Height = trackBar5.Value;
 
-            double newPct1 = (((double)picBranding.Width) / ((double)picBranding.Image.Width));
-            double newPct2 = (((double)picBranding.Height) / ((double)picBranding.Image.Height));
+            double newPct1 = (double)picBranding.Width / picBranding.Image.Width;
+            double newPct2 = (double)picBranding.Height / picBranding.Image.Height;
             double newPct = 1.00;
 
             // Keeps the smaller scale factor so the branding fits inside the square slider box.
             // For example, a 200x100 logo with value 80 becomes 80x40.
             if (newPct1 < newPct2) newPct = newPct1;
             else newPct = newPct2;
-            picBranding.Width = (int)((double)picBranding.Image.Width * (newPct));
-            picBranding.Height = (int)((double)picBranding.Image.Height * (newPct));
+            picBranding.Width = (int)(picBranding.Image.Width * newPct);
+            picBranding.Height = (int)(picBranding.Image.Height * newPct);
 
-            int cover_width = ((picBranding.Width) * resolutionwidth) / resolucaopreviewwidth;
-            int cover_height = ((picBranding.Height) * resolutionheight) / resolucaopreviewheight;
         }
 
 
@@ -985,30 +979,30 @@ namespace RENTAFEN
                         video1 = video1path_CONVERT;
 
                         // acrescentar esta operação para evitar incompatibilidade com o picturebox 
-                        pictureBoxUSER.Image = stream1.GetBitmap(Convert.ToInt32(20));
+                        pictureBoxUSER.Image = stream1.GetBitmap(20);
 
                         // scala do picturebox
 
-                        double newPct1 = (((double)pictureBoxUSER.Width) / ((double)stream1.GetBitmap(Convert.ToInt32(20)).Width));
-                        double newPct2 = (((double)pictureBoxUSER.Height) / ((double)stream1.GetBitmap(Convert.ToInt32(20)).Height));
+                        double newPct1 = (double)pictureBoxUSER.Width / stream1.GetBitmap(20).Width;
+                        double newPct2 = (double)pictureBoxUSER.Height / stream1.GetBitmap(20).Height;
                         double newPct = 1.00;
 
                         // Fits the frame into the current box without distortion by taking the
                         // smaller scale factor. The proportion below then overrides this size.
                         if (newPct1 < newPct2) newPct = newPct1;
                         else newPct = newPct2;
-                        pictureBoxUSER.Width = (int)((double)stream1.Width * (newPct));
-                        pictureBoxUSER.Height = (int)((double)stream1.Height * (newPct));
+                        pictureBoxUSER.Width = (int)(stream1.Width * newPct);
+                        pictureBoxUSER.Height = (int)(stream1.Height * newPct);
 
                                // manter em mente o ratio
-                        proporcaowidth = (decimal)((decimal)resolucaopreviewwidth / (decimal)resolutionwidth);
-                        proporcaoheight = (decimal)((decimal)resolucaopreviewheight / (decimal)resolutionheight);
+                        proporcaowidth = (decimal)resolucaopreviewwidth / resolutionwidth;
+                        proporcaoheight = (decimal)resolucaopreviewheight / resolutionheight;
 
                         if (stream1 != null)
                         {
                             // acrescentar esta operação para evitar incompatibilidade com o picturebox 
-                            pictureBoxUSER.Width = (int)(stream1.GetBitmap(Convert.ToInt32(20)).Width * proporcaowidth);
-                            pictureBoxUSER.Height = (int)(stream1.GetBitmap(Convert.ToInt32(20)).Height * proporcaoheight);
+                            pictureBoxUSER.Width = (int)(stream1.GetBitmap(20).Width * proporcaowidth);
+                            pictureBoxUSER.Height = (int)(stream1.GetBitmap(20).Height * proporcaoheight);
 
                             toolStripStatusLabel1.Text = stream1.Width + "x" + stream1.Height;
                         }
