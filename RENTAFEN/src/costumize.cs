@@ -213,7 +213,6 @@ namespace RENTAFEN
             picBackground.Width = (int)(picBackground.Image.Width * newPct);
             picBackground.Height = (int)(picBackground.Image.Height * newPct);
 
-
         }
 
 
